@@ -24,8 +24,7 @@ namespace VariousUse
                 ips.InitURL = ips.GetInitUrl(ips.dTable);
                 ips.InitFolderH = "\\csvData";
 
-                var sMsg = "医薬品データ照会で使用するデータのインポートを行います\r\n";
-                ips.strMsg = sMsg;
+                ips.strMsg = "医薬品データ照会で使用するデータのインポートを行います\r\n";
                 ips.Text = mp.strTitle;
                 ips.ShowDialog(mp.fOwner);
             }
